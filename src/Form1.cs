@@ -19,7 +19,7 @@ namespace chatclip {
         }
 
         private void TextBox2_TextChanged(object sender, EventArgs e) {
-            if (Operators.CompareString(this.comp, "", false) != 0) {
+            if (Operators.CompareString(this.TextBox2.Text, "", false) != 0) {
                 this.comp = this.TextBox2.Text + " ";
             }
             else {
