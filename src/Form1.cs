@@ -86,8 +86,11 @@ namespace chatclip {
                         }
                         else {
                             timeMinute = num3.ToString();
-                            this.Label8.Text = "copied.";
-                            this.Label8.ForeColor = Color.Cyan;
+                            // A rejected hour above keeps its "Error!!" shown.
+                            if (Operators.CompareString(this.Label8.Text, "Error!!", false) != 0) {
+                                this.Label8.Text = "copied.";
+                                this.Label8.ForeColor = Color.Cyan;
+                            }
                         }
                     }
                     else {

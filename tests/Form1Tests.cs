@@ -96,6 +96,15 @@ namespace chatclip.Tests {
         }
 
         [Fact]
+        public void BadHourStaysShownBesideAGoodMinute() {
+            this.Type("TextBox3", "Tanaka");
+            this.Type("TextBox6", "24");
+            this.Type("TextBox7", "5");
+            Assert.Contains(":05頃", this.Pow());
+            Assert.Equal("Error!!", this.Find("Label8").Text);
+        }
+
+        [Fact]
         public void ClearEmptiesTheResultAndHidesTheStatus() {
             this.Type("TextBox3", "Tanaka");
             Assert.NotEqual("", this.Pow());
