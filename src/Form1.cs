@@ -33,8 +33,8 @@ namespace chatclip {
 
         private void TextBox1_TextChanged(object sender, EventArgs e) {
             // The number is wrapped in brackets as it is typed. For example, 03-1234-5678 is
-            // stored as "(03-1234-5678)".
-            this.phonenum = "(" + this.TextBox1.Text + ")";
+            // stored as "(03-1234-5678)"; an empty box gives no brackets.
+            this.phonenum = Operators.CompareString(this.TextBox1.Text, "", false) != 0 ? "(" + this.TextBox1.Text + ")" : "";
         }
 
         private void TextBox4_TextChanged(object sender, EventArgs e) {
@@ -55,10 +55,10 @@ namespace chatclip {
                 string timeMinute = Conversions.ToString(DateAndTime.Minute(DateAndTime.Now));
                 if (Operators.CompareString(this.TextBox6.Text, "", false) != 0) {
                     if (int.TryParse(this.TextBox6.Text, out int num2)) {
-                        // Hours above 23 are rejected. A rejected or unparsable entry clears the
-                        // box and falls back to the current hour, but the message is still
-                        // produced.
-                        if (num2 > 0x17) {
+                        // Hours below 0 or above 23 are rejected. A rejected or unparsable entry
+                        // clears the box and falls back to the current hour, but the message is
+                        // still produced.
+                        if (num2 < 0 | num2 > 0x17) {
                             this.Label8.Text = "Error!!";
                             this.Label8.ForeColor = Color.Red;
                             this.TextBox6.Text = "";
@@ -77,9 +77,9 @@ namespace chatclip {
                 }
                 if (Operators.CompareString(this.TextBox7.Text, "", false) != 0) {
                     if (int.TryParse(this.TextBox7.Text, out int num3)) {
-                        // Minutes above 59 are rejected in the same way, falling back to the
-                        // current minute.
-                        if (num3 > 0x3b) {
+                        // Minutes below 0 or above 59 are rejected in the same way, falling back
+                        // to the current minute.
+                        if (num3 < 0 | num3 > 0x3b) {
                             this.Label8.Text = "Error!!";
                             this.Label8.ForeColor = Color.Red;
                             this.TextBox7.Text = "";
@@ -118,8 +118,7 @@ namespace chatclip {
                 this.telname = "";
                 this.other = "";
                 this.time = "";
-                // Clearing TextBox1 above fires its handler, which sets this to "()"; resetting it
-                // here keeps the next message from showing empty brackets when no number is typed.
+                // Clearing TextBox1 above fires its handler, which empties this too.
                 this.phonenum = "";
                 Clipboard.SetText(msg);
             }
