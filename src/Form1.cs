@@ -54,17 +54,17 @@ namespace chatclip {
                 int timeHour = DateAndTime.Hour(DateAndTime.Now);
                 string timeMinute = Conversions.ToString(DateAndTime.Minute(DateAndTime.Now));
                 if (Operators.CompareString(this.TextBox6.Text, "", false) != 0) {
-                    if (int.TryParse(this.TextBox6.Text, out int num2)) {
+                    if (int.TryParse(this.TextBox6.Text, out int hour)) {
                         // Hours below 0 or above 23 are rejected. A rejected or unparsable entry
                         // clears the box and falls back to the current hour, but the message is
                         // still produced.
-                        if (num2 < 0 | num2 > 0x17) {
+                        if (hour < 0 | hour > 23) {
                             this.Label8.Text = "Error!!";
                             this.Label8.ForeColor = Color.Red;
                             this.TextBox6.Text = "";
                         }
                         else {
-                            timeHour = Conversions.ToInteger(num2.ToString());
+                            timeHour = hour;
                             this.Label8.Text = "copied.";
                             this.Label8.ForeColor = Color.Cyan;
                         }
@@ -76,16 +76,16 @@ namespace chatclip {
                     }
                 }
                 if (Operators.CompareString(this.TextBox7.Text, "", false) != 0) {
-                    if (int.TryParse(this.TextBox7.Text, out int num3)) {
+                    if (int.TryParse(this.TextBox7.Text, out int minute)) {
                         // Minutes below 0 or above 59 are rejected in the same way, falling back
                         // to the current minute.
-                        if (num3 < 0 | num3 > 0x3b) {
+                        if (minute < 0 | minute > 59) {
                             this.Label8.Text = "Error!!";
                             this.Label8.ForeColor = Color.Red;
                             this.TextBox7.Text = "";
                         }
                         else {
-                            timeMinute = num3.ToString();
+                            timeMinute = minute.ToString();
                             // A rejected hour above keeps its "Error!!" shown.
                             if (Operators.CompareString(this.Label8.Text, "Error!!", false) != 0) {
                                 this.Label8.Text = "copied.";
