@@ -19,7 +19,7 @@ namespace chatclip {
         }
 
         private void TextBox2_TextChanged(object sender, EventArgs e) {
-            if (Operators.CompareString(this.TextBox2.Text, "", false) != 0) {
+            if (this.TextBox2.Text != "") {
                 this.comp = this.TextBox2.Text + " ";
             }
             else {
@@ -34,7 +34,7 @@ namespace chatclip {
         private void TextBox1_TextChanged(object sender, EventArgs e) {
             // The number is wrapped in brackets as it is typed. For example, 03-1234-5678 is
             // stored as "(03-1234-5678)"; an empty box gives no brackets.
-            this.phonenum = Operators.CompareString(this.TextBox1.Text, "", false) != 0 ? "(" + this.TextBox1.Text + ")" : "";
+            this.phonenum = this.TextBox1.Text != "" ? "(" + this.TextBox1.Text + ")" : "";
         }
 
         private void TextBox4_TextChanged(object sender, EventArgs e) {
@@ -46,19 +46,19 @@ namespace chatclip {
             this.Label8.ForeColor = Color.Cyan;
             // The message is refused only when both company and name are empty. One of the two is
             // enough.
-            if ((Operators.CompareString(this.TextBox2.Text, "", false) == 0) & (Operators.CompareString(this.TextBox3.Text, "", false) == 0)) {
+            if (this.TextBox2.Text == "" && this.TextBox3.Text == "") {
                 this.Label8.Text = " Value is required. ";
                 this.Label8.ForeColor = Color.Red;
             }
             else {
                 int timeHour = DateAndTime.Hour(DateAndTime.Now);
                 string timeMinute = Conversions.ToString(DateAndTime.Minute(DateAndTime.Now));
-                if (Operators.CompareString(this.TextBox6.Text, "", false) != 0) {
+                if (this.TextBox6.Text != "") {
                     if (int.TryParse(this.TextBox6.Text, out int hour)) {
                         // Hours below 0 or above 23 are rejected. A rejected or unparsable entry
                         // clears the box and falls back to the current hour, but the message is
                         // still produced.
-                        if (hour < 0 | hour > 23) {
+                        if (hour < 0 || hour > 23) {
                             this.Label8.Text = "Error!!";
                             this.Label8.ForeColor = Color.Red;
                             this.TextBox6.Text = "";
@@ -75,11 +75,11 @@ namespace chatclip {
                         this.TextBox6.Text = "";
                     }
                 }
-                if (Operators.CompareString(this.TextBox7.Text, "", false) != 0) {
+                if (this.TextBox7.Text != "") {
                     if (int.TryParse(this.TextBox7.Text, out int minute)) {
                         // Minutes below 0 or above 59 are rejected in the same way, falling back
                         // to the current minute.
-                        if (minute < 0 | minute > 59) {
+                        if (minute < 0 || minute > 59) {
                             this.Label8.Text = "Error!!";
                             this.Label8.ForeColor = Color.Red;
                             this.TextBox7.Text = "";
@@ -87,7 +87,7 @@ namespace chatclip {
                         else {
                             timeMinute = minute.ToString();
                             // A rejected hour above keeps its "Error!!" shown.
-                            if (Operators.CompareString(this.Label8.Text, "Error!!", false) != 0) {
+                            if (this.Label8.Text != "Error!!") {
                                 this.Label8.Text = "copied.";
                                 this.Label8.ForeColor = Color.Cyan;
                             }
